@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: only what this project, its example and its test call.
+// A stand-in for the Unity engine: only what this project calls.
 using System.Collections.Generic;
 using System.Reflection;
 

@@ -18,6 +18,7 @@ public class ModelControllerTests
         model.SendMessage("Start");
         Play(model, 1);
         Play(model, 2);
+        Play(model, 9);
         Assert.True(animator.GetBool("RotationG"));
         Assert.False(animator.GetBool("RotationD"));
         Play(model, 0);
